@@ -120,12 +120,10 @@ namespace SqlSugar
             var keys = columns.Where(c => c.IsKey).ToList();
             if (keys.Count == 0)
                 throw new InvalidOperationException($"{typeof(T).Name} maps no primary key, so no row can be picked for the update.");
-            var ordered = columns.Where(c => !c.IsKey).Concat(keys).ToList();
-            var sets = ordered.Select((c, i) => $"`{c.Name}` = @p{i}").ToList();
-            var valueCount = ordered.Count - keys.Count;
-            var sql = $"UPDATE `{Table(typeof(T))}` SET {string.Join(", ", sets.Take(valueCount))} " +
-                      $"WHERE {string.Join(" AND ", sets.Skip(valueCount))}";
-            return new SugarCommand(this, sql, ordered.Select(c => c.Property.GetValue(entity)).ToList());
+            var others = columns.Where(c => !c.IsKey).ToList();
+            var sql = $"UPDATE `{Table(typeof(T))}` SET {string.Join(", ", others.Select((c, i) => $"`{c.Name}` = @p{i}"))} " +
+                      $"WHERE {string.Join(" AND ", keys.Select((c, i) => $"`{c.Name}` = @p{others.Count + i}"))}";
+            return new SugarCommand(this, sql, others.Concat(keys).Select(c => c.Property.GetValue(entity)).ToList());
         }
 
         internal TResult Run<TResult>(string sql, List<object> values, Func<MySqlCommand, TResult> run)
