@@ -1,4 +1,4 @@
-// The library's example: stores a wholesale trade with two order lines, marks one line refunded
+// The library's example: stores a wholesale trade with two order lines, moves one line to a refund request
 // and reads the trade's lines back. Connects with the OPERATER_DB setting.
 using System;
 using System.Linq;
